@@ -65,7 +65,6 @@ namespace Translations.Tests
 
             Assert.Same(table, Popups.Instance);
             Assert.Equal(56, table.rowIDs.Count);
-            Assert.Equal(table.rowIDs.Count, table.Rows.Count);
             Assert.Equal(table.rowIDs, table.Rows.Select(row => row.ID));
             Assert.Equal(table.rowIDs.Count, table.rowIDs.Distinct().Count());
         }
