@@ -326,7 +326,7 @@ namespace Translations
                 "There isn't enough free space as to update the Kolossus Launcher.\nYou need {needed} MB to update it, but your disk has only {free} MB left.",
                 "Il n'y a pas assez d'espace libre pour mettre à jour le Kolossus Launcher.\n{needed} MB sont nécessaires pour la mise à jour, votre disque dur n'a que {free} MB de libre.",
                 "No hay espacio suficiente para actualizar el Kolossus Launcher.\nNecesitas {needed} MB para actualizarlo, pero tu disco sólo tiene {free} MB libres.",
-                "Non c'è abbastanza spazio per aggiornare il Kolossus Launcher.\nHai bisogno di {needed} MB per installare il gioco, ma il tuo disco ha solamente {free} MB residui.",
+                "Non c'è abbastanza spazio per aggiornare il Kolossus Launcher.\nHai bisogno di {needed} MB per aggiornarlo, ma il tuo disco ha solamente {free} MB residui.",
                 "Nie masz wystarczającej ilości miejsca, aby zaktualizować Kolossus Launcher'a.\nPotrzebujesz {needed} MB, aby go zaktualizować, a na twoim dysku zostało tylko {free} MB wolnego miejsca.",
                 "Não há espaço suficiente para atualizar o Kolossus Launcher.\nPrecisas de {needed} MB para atualizá-lo, mas o teu disco possui apenas {free} MB restantes."
             );
@@ -504,7 +504,7 @@ namespace Translations
             (
                 "about_content",
                 "A Launcher created for Evdevo's Code Lyoko FanGames.\n\nCreated by Dragon Galtenor.\nDesign by Beltator.",
-                "Un launcher créé pour les fangames Code Lyoko d'Beltator.\n\nCréé par Dragon Galtenor.\nDesign par Beltator.",
+                "Un launcher créé pour les fangames Code Lyoko d'Evdevo.\n\nCréé par Dragon Galtenor.\nDesign par Beltator.",
                 "Un Launcher creado para los Juegos Fan de Código Lyoko de Evdevo.\n\nCreado por Dragón Galtenor.\nDiseño por Beltator.",
                 "Un Launcher creato per i giochi Code Lyoko FanGames di Evdevo.\n\nCreato da Dragon Galtenor.\nDesign di Beltator.",
                 "Launcher stworzony dla fanowskich gier Evdevo w uniwersum Code Lyoko.\n\nStworzone przez Dragon Galtenor.\nZaprojektowane przez Beltator.",
