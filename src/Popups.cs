@@ -738,27 +738,22 @@ namespace Translations
         /// </returns>
         public Row GetRow(string in_RowString)
         {
-            // Stays null when the key is unknown. Callers receive null rather than an exception
-            // and must check for it before reading any text.
-            Row result = null;
-
             // The lookup compares strings exactly, so it is case-sensitive: "cancelDownload"
             // matches but "CancelDownload" does not. A null key is also reported as missing,
             // because no null key is ever added in this class.
             if(!rowIDs.Contains(in_RowString))
             {
                 // An unknown key is only logged, not thrown, so a wrong key shows up in the Unity
-                // console rather than stopping the launcher.
+                // console rather than stopping the launcher. Callers receive null rather than an
+                // exception and must check for it before reading any text.
                 Debug.LogError($"\"{in_RowString}\" is not a member of the \"Popups\" IDs enumeration.");
-                return result;
+                return null;
             }
             // Contains and IndexOf each scan the key list linearly. With a few dozen rows the cost
             // is small, but it grows with every row added. IndexOf returns the first match, which
             // is why duplicate keys shadow later rows. The index is valid in Rows only while both
             // lists stay aligned.
-            result = Rows[rowIDs.IndexOf(in_RowString)];
-
-            return result;
+            return Rows[rowIDs.IndexOf(in_RowString)];
         }
 
         /// <summary>
